@@ -1,6 +1,8 @@
 [System.Serializable]
 public partial class AutoDestroy : UnityEngine.MonoBehaviour
 {
+    public float seconds;
+
     public AutoDestroy()
     {
         seconds = 5;
