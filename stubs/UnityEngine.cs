@@ -5,7 +5,7 @@ public class Object { public float goesAt = float.MaxValue; public static void D
 public class MonoBehaviour : Object { public Object gameObject => this; public Transform transform = new(); }
 public class Transform { public Vector3 localScale; }
 public struct Vector3 { public float x; }
-public enum KeyCode { Escape = 27, Space = 32 }
+public enum KeyCode { Escape = 27 }
 public static class Input { public static KeyCode held; public static bool GetKey(KeyCode key) => key == held; }
 public static class Screen { public static int width; }
 public static class Time { public static float time; }
