@@ -3,10 +3,9 @@ public class ScreenWidthAdjust : UnityEngine.MonoBehaviour
 {
     public virtual void Start()
     {
-        int screenWidth = UnityEngine.Screen.width;
         UnityEngine.Vector3 scale = transform.localScale;
         // One unit per pixel: a 1920-pixel-wide screen gives x scale 1920; y and z stay unchanged.
-        scale.x = screenWidth;
+        scale.x = UnityEngine.Screen.width;
         transform.localScale = scale;
     }
 }
